@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using SIMUSSDCodes.Activities;
 using Xunit;
 
 // The device and Utility are static, as on a phone that runs one app.
@@ -22,6 +23,13 @@ namespace SIMUSSDCodes.Tests
         {
             Device.Out = output;
             Device.Launch(typeof(MainActivity).Assembly);
+        }
+
+        // Opens the operators and closes the interstitial that covers them.
+        static void OpenOperators()
+        {
+            Device.Tap("start");
+            Device.Back();
         }
 
         [Fact]
@@ -60,6 +68,86 @@ namespace SIMUSSDCodes.Tests
             Device.Back();
             Assert.Null(Device.Top);
             Assert.EndsWith("app closed\n", output.ToString());
+        }
+
+        [Fact]
+        public void OperatorsShowElevenTilesUnderTheInterstitialAndBackReturnsToTheMenu()
+        {
+            Device.Tap("start");
+            Assert.StartsWith("interstitial ad", Device.Screen());
+            Device.Back();
+            Assert.IsType<StarterActivity>(Device.Top);
+            Assert.Equal(Operators.Select(name => $"  {name.ToLower()} | {name}"), Device.Screen().TrimEnd().Split('\n').Skip(1));
+
+            Device.Back();
+            Assert.IsType<MainActivity>(Device.Top);
+            Assert.StartsWith("interstitial ad", Device.Screen());
+        }
+
+        [Fact]
+        public void TileOpensTheCodeListOfItsOperatorAndBackReturns()
+        {
+            OpenOperators();
+            Device.Tap("airtel");
+            var screen = Device.Screen().Split('\n');
+            Assert.IsType<ImageActivity>(Device.Top);
+            Assert.Equal("  txt_heading: Airtel", screen[2]);
+            Assert.Equal("  row 0: txt_name: Airtel Balance Check | txt_code: *123# | img_copy | img_call", screen[3]);
+            Assert.Equal("  row 26: txt_name: " + Utility.nameList[26] + " | txt_code: *141*10# | img_copy | img_call", screen[29]);
+            Assert.Equal("  banner ad: " + Utility.BannerID, screen[30]);
+
+            Device.Back();
+            Assert.IsType<StarterActivity>(Device.Top);
+        }
+
+        [Fact]
+        public void EachTileOpensTheListOfItsOwnOperator()
+        {
+            OpenOperators();
+            foreach (var name in Operators)
+            {
+                Device.Tap(name.ToLower());
+                var screen = Device.Screen().TrimEnd().Split('\n');
+                Utility.loadlist(name);
+                Assert.Equal("  txt_heading: " + name, screen[2]);
+                Assert.Equal(Utility.nameList.Length, screen.Count(line => line.StartsWith("  row ")));
+                Device.Back();
+            }
+        }
+
+        [Fact]
+        public void CopyPutsTheRowsCodeOnTheClipboardAndToastsIt()
+        {
+            OpenOperators();
+            Device.Tap("bsnl");
+            Device.Tap("img_copy", 1);
+            Assert.EndsWith("clipboard: 1800-180-1503\ntoast: 1800-180-1503 copied\n", output.ToString());
+        }
+
+        [Fact]
+        public void CallOpensTheDialerWithTheRowsCode()
+        {
+            OpenOperators();
+            Device.Tap("bsnl");
+            Device.Tap("img_call", 2);
+            Assert.EndsWith("started: android.intent.action.DIAL tel:*123*2#\n", output.ToString());
+        }
+
+        [Fact]
+        public void ClosedInterstitialIsReplacedByANewOneThatTheNextOperatorsScreenShows()
+        {
+            var first = Utility.FinalAd;
+            Device.Tap("start");
+            Assert.False(first.IsLoaded);
+            Device.Back();
+            var next = Utility.FinalAd;
+            Assert.NotSame(first, next);
+            Assert.True(next.IsLoaded);
+
+            Device.Back();
+            Device.Back();
+            Device.Tap("start");
+            Assert.StartsWith("interstitial ad", Device.Screen());
         }
 
         [Fact]

@@ -80,9 +80,9 @@ namespace Android.App
         {
             if (Cover != null)
                 return $"interstitial ad {Cover.AdUnitId} covers the screen (back closes it)\n";
-            var screen = new StringBuilder();
             if (Top == null)
-                return screen.ToString();
+                return "";
+            var screen = new StringBuilder();
             screen.AppendLine("screen: " + Top.GetType().Name);
             if (Top.ActionBar.IsShowing)
                 screen.AppendLine("action bar: " + Text(Top.GetType().GetCustomAttribute<ActivityAttribute>().Label));

@@ -71,7 +71,7 @@ namespace SIMUSSDCodes.Adapter
             // the row, which here is the same as numberList[position].
             img_call.Click += (a, e) =>
             {
-                var uri = Android.Net.Uri.Parse("tel:" + txt_code.Text);
+                var uri = Android.Net.Uri.Parse("tel:" + Android.Net.Uri.Encode(txt_code.Text));
                 var intent = new Intent(Intent.ActionDial, uri);
                 context.StartActivity(intent);
             };       

@@ -1,6 +1,7 @@
 // A stand-in for Android's Android.Content, Android.Net and Android.OS, not the real ones: only the members the app calls.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
 
 namespace Android.Content
@@ -112,7 +113,15 @@ namespace Android.Net
 
         internal string Scheme => text.Contains(':') ? text.Substring(0, text.IndexOf(':')) : null;
 
+        // As on Android, a '#' starts the fragment, which is not part of the scheme-specific part.
+        internal string SchemeSpecificPart =>
+            System.Uri.UnescapeDataString(text.Substring(text.IndexOf(':') + 1).Split('#')[0]);
+
         public static Uri Parse(string uriString) => new Uri(uriString);
+
+        // Leaves the characters that Android's Uri.encode leaves, and escapes the rest.
+        public static string Encode(string s) => string.Concat(s.Select(c =>
+            char.IsAsciiLetterOrDigit(c) || "_-!.~'()*".Contains(c) ? c.ToString() : System.Uri.EscapeDataString(c.ToString())));
 
         public override string ToString() => text;
     }

@@ -109,6 +109,8 @@ namespace Android.App
             var line = "started: " + intent.Action + (intent.Data == null ? "" : " " + intent.Data);
             if (intent.Extras.TryGetValue(Intent.ExtraIntent, out var target) && target is Intent inner)
                 line += $" \"{intent.Extras[Intent.ExtraTitle]}\" {inner.Type} \"{inner.Extras[Intent.ExtraText]}\"";
+            if (intent.Action == Intent.ActionDial)
+                line += "\ndialer shows: " + intent.Data.SchemeSpecificPart;
             Out.WriteLine(line);
         }
 

@@ -130,7 +130,7 @@ namespace SIMUSSDCodes.Tests
             OpenOperators();
             Device.Tap("bsnl");
             Device.Tap("img_call", 2);
-            Assert.EndsWith("started: android.intent.action.DIAL tel:*123*2#\n", output.ToString());
+            Assert.EndsWith("started: android.intent.action.DIAL tel:*123*2%23\ndialer shows: *123*2#\n", output.ToString());
         }
 
         [Fact]

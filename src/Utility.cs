@@ -44,9 +44,9 @@ namespace SIMUSSDCodes
         /// this before an adapter is bound or refreshed, because the adapter reads the static
         /// arrays on every row.
         /// </summary>
-        public static void loadlist(string a)
+        public static void loadlist(string operatorName)
         {
-            switch (a)
+            switch (operatorName)
             {
                 // Each case assigns nameList and numberList together, so the two arrays always
                 // come from the same operator. When editing a case, add or remove entries at the

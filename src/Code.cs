@@ -109,7 +109,7 @@ namespace SIMUSSDCodes
             try
             {
 
-                var uriIntent = Android.Net.Uri.Parse(uri.ToString());
+                var uriIntent = Android.Net.Uri.Parse(uri);
                 var intent = new Intent(Intent.ActionView, uriIntent);
                 StartActivity(intent);
                 isSuccess = true;
@@ -195,7 +195,7 @@ namespace SIMUSSDCodes
             try
             {
 
-                var uriIntent = Android.Net.Uri.Parse(uri.ToString());
+                var uriIntent = Android.Net.Uri.Parse(uri);
                 var intent = new Intent(Intent.ActionView, uriIntent);
                 StartActivity(intent);
                 isSuccess = true;
